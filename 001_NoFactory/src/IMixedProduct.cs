@@ -1,0 +1,10 @@
+namespace NoFactory
+{
+    /// <summary>
+    /// Lets either product be held in one variable; implementations print the given name.
+    /// </summary>
+    public interface IMixedProduct
+    {
+         void BlendProduct(string readyProduct);
+    }
+}

@@ -1,0 +1,30 @@
+namespace FactoryMethod_App1
+{
+    /// <summary>
+    /// Each maker creates a new product on every call; Main picks the maker from the typed input.
+    /// </summary>
+    public class JuiceFactory : IMixerFactory
+    {
+        public IMixedProduct GetMixingProduct()
+        {
+            IMixedProduct mashedProduct = new JuiceProduct();
+            return mashedProduct;
+        }
+    }
+    public class MashingFactory : IMixerFactory
+    {
+        public IMixedProduct GetMixingProduct()
+        {
+            IMixedProduct mashedProduct = new MashedProduct();
+            return mashedProduct;
+        }
+    }
+    public class GrindingFactory: IMixerFactory
+    {
+        public IMixedProduct GetMixingProduct()
+        {
+            IMixedProduct mashedProduct = new FlourProduct();
+            return mashedProduct;
+        }
+    }
+}
