@@ -75,6 +75,8 @@ namespace Tests
         [Theory]
         [InlineData("Egg", "Egg is mixed.")]
         [InlineData("Pulp", "Pulp is mixed.")]
+        [InlineData("BoiledTomato", "BoiledTomato is mashed.\nBoiledTomato is mixed.")]
+        [InlineData("BoiledPotato", "BoiledPotato is mashed.\nBoiledPotato is mixed.")]
         [InlineData("egg", "")]
         public void FactoryWithMultipleResponsibility(string input, string expected)
         {
