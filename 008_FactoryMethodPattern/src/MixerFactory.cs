@@ -4,24 +4,24 @@ namespace FactoryMethodPattern
     {
         public string GetProductReady(string inputType)
         {
-            string scrapedProductName = null;
+            string productName = null;
 
             // Matching is exact and case-sensitive: "fruit" or " Fruit" matches no case, and
             // neither does null.
             switch (inputType)
             {
                 case "Fruit":
-                    scrapedProductName = new JuiceProduct().sqeezeProduct();
+                    productName = new JuiceProduct().sqeezeProduct();
                     break;
                 case "Boiled":
-                    scrapedProductName = new MashedProduct().mashProduct();
+                    productName = new MashedProduct().mashProduct();
                     break;
                 case "Grain":
-                    scrapedProductName = new FlourProduct().grindProduct();
+                    productName = new FlourProduct().grindProduct();
                     break;
             }
             // Null when no case matched; callers receive it unchanged.
-            return scrapedProductName;
+            return productName;
         }
 
         public AbstractMixedProduct GetMixingProduct(string inputType)
