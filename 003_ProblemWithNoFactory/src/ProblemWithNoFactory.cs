@@ -43,7 +43,7 @@ namespace ProblemWithNoFactory
             Console.WriteLine("Please enter item for Mixer : Egg, Pulp, Sauce, Puree");
             // Stays null when no case matches. It is not used after the switch, so that path does
             // not throw.
-            IMixedProduct eggMixer = null;
+            IMixedProduct product = null;
             string choosedProduct = Console.ReadLine();
             // Matching is exact and case-sensitive, so "egg" or text with a trailing space matches
             // no case and prints nothing. ReadLine returns null at end of input, which also
@@ -51,20 +51,20 @@ namespace ProblemWithNoFactory
             switch (choosedProduct)
             {
                 case "Egg":
-                    eggMixer = new EggProduct();
-                    eggMixer.BlendProduct("EggLiquid");
+                    product = new EggProduct();
+                    product.BlendProduct("EggLiquid");
                     break;
                 case "Pulp":
-                    eggMixer = new PureeProduct();
-                    eggMixer.BlendProduct("MilkShake");
+                    product = new PureeProduct();
+                    product.BlendProduct("MilkShake");
                     break;
                 case "Sauce":
-                    eggMixer = new SauceProduct();
-                    eggMixer.BlendProduct("Sauce");
+                    product = new SauceProduct();
+                    product.BlendProduct("Sauce");
                     break;
                 case "Puree":
-                    eggMixer = new PulpProduct();
-                    eggMixer.BlendProduct("Puree");
+                    product = new PulpProduct();
+                    product.BlendProduct("Puree");
                     break;
             }
             // Keeps the console window open until a key is pressed.
