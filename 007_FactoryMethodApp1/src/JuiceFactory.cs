@@ -7,24 +7,21 @@ namespace FactoryMethod_App1
     {
         public IMixedProduct GetMixingProduct()
         {
-            IMixedProduct mashedProduct = new JuiceProduct();
-            return mashedProduct;
+            return new JuiceProduct();
         }
     }
     public class MashingFactory : IMixerFactory
     {
         public IMixedProduct GetMixingProduct()
         {
-            IMixedProduct mashedProduct = new MashedProduct();
-            return mashedProduct;
+            return new MashedProduct();
         }
     }
     public class GrindingFactory: IMixerFactory
     {
         public IMixedProduct GetMixingProduct()
         {
-            IMixedProduct mashedProduct = new FlourProduct();
-            return mashedProduct;
+            return new FlourProduct();
         }
     }
 }
