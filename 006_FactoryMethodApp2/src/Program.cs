@@ -4,7 +4,7 @@ namespace FactoryMethod_App2
 {
     public interface IMixer
     {
-        string GetProductReady(string readyProduct);
+        string GetProductReady(string inputType);
     }
 
     public interface IMixerFactory
