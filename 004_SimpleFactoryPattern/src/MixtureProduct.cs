@@ -9,7 +9,7 @@ namespace SimpleFactoryPattern
         /// </summary>
         public void BlendProduct(string readyProduct)
         {
-            System.Console.WriteLine(readyProduct + " is mixed.");
+            Console.WriteLine(readyProduct + " is mixed.");
         }
     }
 }
